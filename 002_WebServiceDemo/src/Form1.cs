@@ -53,9 +53,9 @@ namespace WebServiceDemo
                 {
                     var measure = measures.Where(m => (m.MeasurementId == d.MeasurementId)).SingleOrDefault();
                     // measure is assumed non-null here; a reading whose MeasurementId is not among
-                    // this station's measurements would throw. A null Value prints as "--.--"
+                    // this station's measurements would throw. A null or NaN Value prints as "--.--"
                     // rather than a number.
-                    var s = string.Format("{0}  {1} {2}", measure.FullName, d.Value.HasValue ? d.Value.Value.ToString("0.00") : "--.--", measure.Unit);
+                    var s = string.Format("{0}  {1} {2}", measure.FullName, d.Value.HasValue && !float.IsNaN(d.Value.Value) ? d.Value.Value.ToString("0.00") : "--.--", measure.Unit);
                     ltbMonitorData.Items.Add(s);
                 }
             }

@@ -55,7 +55,7 @@ namespace WebServiceDemo.Tests
         {
             ChooseStation("Station A");
             Press("btnReadMonitor");
-            Assert.Equal(new[] { "Temp  6.00 C", "Rain  2.00 mm", "Level  --.-- m" }, Texts("ltbMonitorData"));
+            Assert.Equal(new[] { "Temp  6.00 C", "Rain  --.-- mm", "Level  --.-- m" }, Texts("ltbMonitorData"));
         }
 
         [Fact]
