@@ -10,4 +10,4 @@ stub=$!
 trap 'kill $stub; rm -f "$log"' EXIT
 until grep -q listening "$log"; do kill -0 $stub; sleep 0.2; done
 cat "$log"
-mono 002_WebServiceDemo/src/bin/Debug/net48/WebServiceDemo.exe
+mono WebServiceDemo/bin/Debug/net48/WebServiceDemo.exe
