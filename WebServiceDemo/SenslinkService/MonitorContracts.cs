@@ -9,8 +9,6 @@ namespace WebServiceDemo.SenslinkService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -21,29 +19,10 @@ namespace WebServiceDemo.SenslinkService {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -214,8 +193,6 @@ namespace WebServiceDemo.SenslinkService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<short> ServerPortField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <summary>
         ///     内容：包含与扩展式数据相关的信息。内容：返回 System.Runtime.Serialization.ExtensionDataObject 的对象，该对象包含有关对象的扩展式数据。
@@ -505,32 +482,13 @@ namespace WebServiceDemo.SenslinkService {
         /// <summary>
         ///     内容：在更改属性值时发生。
         /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         ///     内容：引发PropertyChanged 事件。
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -582,8 +540,6 @@ namespace WebServiceDemo.SenslinkService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private long SortIndexField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <summary>
         ///     内容：包含与扩展式数据相关的信息。内容：返回 System.Runtime.Serialization.ExtensionDataObject 的对象，该对象包含有关对象的扩展式数据。
@@ -793,32 +749,13 @@ namespace WebServiceDemo.SenslinkService {
         /// <summary>
         ///     内容：在更改属性值时发生。
         /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         ///     内容：引发PropertyChanged 事件。
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -861,8 +798,6 @@ namespace WebServiceDemo.SenslinkService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<float> ValueField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <summary>
         ///     内容：包含与扩展式数据相关的信息。内容：返回 System.Runtime.Serialization.ExtensionDataObject 的对象，该对象包含有关对象的扩展式数据。
@@ -1024,32 +959,13 @@ namespace WebServiceDemo.SenslinkService {
         /// <summary>
         ///     内容：在更改属性值时发生。
         /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         ///     内容：引发PropertyChanged 事件。
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -1071,8 +987,6 @@ namespace WebServiceDemo.SenslinkService {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string MonitorGroupNameField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         /// <summary>
         ///     内容：包含与扩展式数据相关的信息。内容：返回 System.Runtime.Serialization.ExtensionDataObject 的对象，该对象包含有关对象的扩展式数据。
@@ -1122,32 +1036,13 @@ namespace WebServiceDemo.SenslinkService {
         /// <summary>
         ///     内容：在更改属性值时发生。
         /// </summary>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedInternal = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedOld;
-                do {
-                    PropertyChangedOld = PropertyChangedInternal;
-                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedNew = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedOld, value)));
-                    PropertyChangedInternal = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, PropertyChangedNew, PropertyChangedOld);
-                } while ((PropertyChangedInternal != PropertyChangedOld));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
         ///     内容：引发PropertyChanged 事件。
         /// </summary>
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
