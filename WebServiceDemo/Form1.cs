@@ -19,9 +19,9 @@ namespace WebServiceDemo
             // This callback is process-wide and accepts a server certificate only when the chain
             // and name checks report no errors.
             ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(
-                delegate(object d, X509Certificate e, X509Chain m, SslPolicyErrors @as)
+                delegate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
                 {
-                    return @as == SslPolicyErrors.None;
+                    return sslPolicyErrors == SslPolicyErrors.None;
                 }
             );
             // "wsHttpEndpoint" must match an endpoint name in the application configuration file.
